@@ -3,18 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Ice.Lib.Framework;
-using Ice.Lib.Object;
 using Ice.Lib.Searches;
-using Ice.Lib.Types;
 using Ice.Lib.ExtendedProps;
 using Ice.Bpm;
-using Ice.Contracts;
-using Ice.BO;
 using Ice.Common;
 using Ice.UI.FormFunctions;
 using Ice;
-using Erp.Contracts.BO;
-using Erp.Contracts.Rpt;
 using Erp.BO;
 namespace Erp.UI.Rpt.RevenueRecognitionEditList
 {

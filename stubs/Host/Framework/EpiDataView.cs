@@ -77,11 +77,19 @@ namespace Ice.Lib.Framework
                 control.TextChanged += write;
         }
 
-        /// <summary>Shows the view in the grid; the grid's current row becomes the view's, and the view the one last worked in.</summary>
+        /// <summary>
+        /// Shows the view in the grid, which moves to the view's row on Notify; the grid's current row becomes the
+        /// view's, and the view the one last worked in.
+        /// </summary>
         internal void Bind(DataGridView grid)
         {
             grid.DataMember = "";
             grid.DataSource = dataView;
+            EpiViewNotification += (view, args) =>
+            {
+                if (HasRow)
+                    grid.BindingContext[dataView].Position = Row;
+            };
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (grid.CurrentCell == null)

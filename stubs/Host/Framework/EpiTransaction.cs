@@ -81,7 +81,7 @@ namespace Ice.Lib.Framework
         public void GetNewRecord(string viewName)
         {
             var view = (EpiDataView)EpiDataViews[viewName];
-            view.dataView.AddNew().EndEdit();
+            view.dataView.Table.Rows.Add(view.dataView.Table.NewRow());
             view.Row = view.dataView.Count - 1;
             LastView = view;
             NotifyAll(NotifyType.Initialize, view);

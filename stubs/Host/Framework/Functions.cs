@@ -199,8 +199,9 @@ namespace Ice.UI.FormFunctions
                 dialog.Controls.AddRange(new Control[] { grid, ok, cancel });
                 if (dialog.ShowDialog() != DialogResult.OK)
                     return null;
-                var picked = new DataSet();
-                picked.Merge(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray());
+                var picked = list.Clone();
+                foreach (DataGridViewRow row in grid.SelectedRows)
+                    picked.Tables[0].ImportRow(((DataRowView)row.DataBoundItem).Row);
                 return picked;
             }
         }

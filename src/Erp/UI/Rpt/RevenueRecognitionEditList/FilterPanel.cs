@@ -24,7 +24,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
         /// Book selection from the LogAPInvEdit panels. It is the only pane of a left-docked tab
         /// group in baseDockManager.
         /// </summary>
-        private BookPanel Book;
+        public BookPanel Book;
         private Infragistics.Win.UltraWinDock.DockableWindow dockableWindow3;
         /// <summary>
         /// This area fills the panel and holds dockableWindow3, which holds Book. Both are owned by

@@ -51,6 +51,11 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
           // set in InitializeComponent.
           trans = (Transaction)iTrans;
           trans.StatusPanel = baseStatusBar.Panels["sbpStatus"];
+          Ice.Lib.Framework.EpiUltraGrid grdBook = mainPanel1.filterPanel1.Book.grdBook;
+          grdBook.BeforeRowInsert += new Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler(this.beforeRowInsert);
+          grdBook.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.grid_BeforeRowsDeleted);
+          grdBook.AfterRowsDeleted += new EventHandler(this.grid_AfterRowsDeleted);
+          grdBook.KeyDown += new KeyEventHandler(this.grid_KeyDown);
 
           // Setup toolbar images
           base.SetupToolbarImages(baseToolbarsManager);

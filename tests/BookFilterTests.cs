@@ -21,16 +21,6 @@ public class BookFilterTests
         screen.Find<Button>("btnBookList").PerformClick();
     }
 
-    private static void Type(Screen screen, string bookID)
-    {
-        var grid = screen.Find<DataGridView>("grdBook");
-        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["BookID"];
-        grid.BeginEdit(true);
-        grid.EditingControl.Text = bookID;
-        grid.EndEdit();
-        Application.DoEvents();
-    }
-
     [Fact]
     public void PickingBooksFillsTheGridAndSaysSomeSelected()
     {
@@ -67,7 +57,7 @@ public class BookFilterTests
         {
             screen.Tab("Filter");
             screen.Tool("NewTool");
-            Type(screen, "OWNER'S");
+            screen.TypeBook("OWNER'S");
 
             Assert.Equal(new[] { "OWNER'S=Owner's Management Book" }, Books(screen));
             Assert.Empty(screen.Dialogs);
@@ -93,7 +83,7 @@ public class BookFilterTests
         {
             screen.Tab("Filter");
             screen.Tool("NewTool");
-            Type(screen, "NOSUCH");
+            screen.TypeBook("NOSUCH");
 
             Assert.Equal(new[] { "=" }, Books(screen));
             Assert.Equal(new[] { "grdBook" }, screen.Dialogs);
@@ -107,7 +97,7 @@ public class BookFilterTests
         {
             screen.Tab("Filter");
             Press(screen, Keys.Insert);
-            Type(screen, "TAX");
+            screen.TypeBook("TAX");
 
             Assert.Equal(new[] { "TAX=Tax Book" }, Books(screen));
         }

@@ -14,26 +14,17 @@ public class RunAndDefaultsTests
         return saved.RevRecogEditListParam.Rows[0];
     }
 
-    private static void Fill(Screen screen)
+    internal static void Fill(Screen screen)
     {
         screen.Tab("Filter");
         screen.Tool("NewTool");
-        TypeBook(screen, "TAX");
+        screen.TypeBook("TAX");
         screen.Tool("NewTool");
-        TypeBook(screen, "OWNER'S");
+        screen.TypeBook("OWNER'S");
         screen.Find<TextBox>("txtProjectID").Text = "PRJ-7";
         screen.Find<TextBox>("txtUserDesc").Text = "Year end";
         screen.Find<Ice.Lib.Framework.EpiUltraCombo>("cboStyle").Value = 2;
         screen.Find<Ice.Lib.Framework.EpiUltraCombo>("cboArchive").Value = 7;
-    }
-
-    private static void TypeBook(Screen screen, string bookID)
-    {
-        var grid = screen.Find<DataGridView>("grdBook");
-        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["BookID"];
-        grid.BeginEdit(true);
-        grid.EditingControl.Text = bookID;
-        grid.EndEdit();
     }
 
     [Fact]

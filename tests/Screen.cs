@@ -53,6 +53,17 @@ public sealed class Screen : IDisposable
         Application.DoEvents();
     }
 
+    /// <summary>Types the book ID into the last row of the book grid, as a user would.</summary>
+    public void TypeBook(string bookID)
+    {
+        var grid = Find<DataGridView>("grdBook");
+        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["BookID"];
+        grid.BeginEdit(true);
+        grid.EditingControl.Text = bookID;
+        grid.EndEdit();
+        Application.DoEvents();
+    }
+
     /// <summary>The next dialog that opens is handed to this answer instead of being closed.</summary>
     public void Answer(Action<Form> answer) => answers.Enqueue(answer);
 

@@ -81,7 +81,6 @@ namespace Ice.Lib.Framework
         public string EpiLabel { get; set; }
         public string DBColumn { get; set; }
         public bool RetrieveOnActivate { get; set; }
-        public string[] ColumnFilter { get; private set; }
-        public void SetColumnFilter(string[] columns) => ColumnFilter = columns;
+        public void SetColumnFilter(string[] columns) { }
     }
 }

@@ -13,12 +13,9 @@ namespace Ice.Lib.Framework
 
     public class EpiNotifyArgs : EventArgs
     {
-        public EpiNotifyArgs(object sender, int row, int column) { Sender = sender; Row = row; Column = column; }
-        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Sender = sender; Row = row; NotifyType = type; }
-        public object Sender { get; }
+        public EpiNotifyArgs(object sender, int row, int column) { Row = row; }
+        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Row = row; }
         public int Row { get; }
-        public int Column { get; }
-        public EpiTransaction.NotifyType NotifyType { get; }
     }
 
     public class EpiDataView

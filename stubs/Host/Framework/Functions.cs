@@ -44,12 +44,7 @@ namespace Epicor.ServiceModel.Channels
     {
         public static readonly string UriPath = typeof(TContract).FullName;
 
-        protected ImplBase(Ice.Core.Session session, string uriPath)
-        {
-            Session = session;
-        }
-
-        public Ice.Core.Session Session { get; }
+        protected ImplBase(Ice.Core.Session session, string uriPath) { }
     }
 }
 

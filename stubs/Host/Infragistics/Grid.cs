@@ -86,20 +86,19 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            var rows = (CurrencyManager)BindingContext[DataSource, DataMember];
             if (e.KeyCode == Keys.Insert)
             {
                 var insert = new BeforeRowInsertEventArgs();
                 BeforeRowInsert?.Invoke(this, insert);
                 if (!insert.Cancel)
-                    rows.AddNew();
+                    BindingContext[DataSource, DataMember].AddNew();
             }
             else if (e.KeyCode == Keys.Delete && CurrentRow != null)
             {
                 var delete = new BeforeRowsDeletedEventArgs();
                 BeforeRowsDeleted?.Invoke(this, delete);
                 if (!delete.Cancel)
-                    rows.RemoveAt(CurrentRow.Index);
+                    BindingContext[DataSource, DataMember].RemoveAt(CurrentRow.Index);
                 AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
             }
         }

@@ -115,7 +115,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public void EndInit() { }
 
         /// <summary>Lays the menu bar and the tool bar out in the top dock area from the tools as they stand.</summary>
-        public void Build()
+        internal void Build()
         {
             var menu = new MenuStrip { Name = "MainMenu" };
             var tools = new ToolStrip { Name = "Standard Tools" };

@@ -58,8 +58,9 @@ public class RunAndDefaultsTests
         {
             screen.Tool(tool);
 
-            Assert.Equal(action, Saved(screen, "Runs", "1")["Action"]);
-            Assert.Equal(target, Saved(screen, "Runs", "1")["PrintTarget"]);
+            var run = Saved(screen, "Runs", "1");
+            Assert.Equal(action, run["Action"]);
+            Assert.Equal(target, run["PrintTarget"]);
         }
     }
 

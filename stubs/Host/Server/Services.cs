@@ -47,9 +47,10 @@ namespace Erp.Services
         /// <summary>The saved file read into the given dataset, or null when there is none.</summary>
         public T Load<T>(string kind, string name, T data) where T : DataSet
         {
-            if (!File.Exists(FileOf(kind, name)))
+            string file = FileOf(kind, name);
+            if (!File.Exists(file))
                 return null;
-            data.ReadXml(FileOf(kind, name), XmlReadMode.IgnoreSchema);
+            data.ReadXml(file, XmlReadMode.IgnoreSchema);
             return data;
         }
     }

@@ -104,16 +104,19 @@ public class BookFilterTests
     }
 
     [Fact]
-    public void DeleteRemovesTheCurrentBookFromTheGridAndTheBooksText()
+    public void DeleteRemovesTheBookWhoseRowHeaderWasClickedFromTheGridAndTheBooksText()
     {
         using (var screen = new Screen())
         {
             screen.Tab("Filter");
             Pick(screen, "MAIN", "TAX");
             var grid = screen.Find<DataGridView>("grdBook");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["BookID"].Value.Equals("TAX")).Cells[1];
+            var other = grid.Rows.Cast<DataGridViewRow>().First(r => r != grid.CurrentRow);
+            var kept = Books(screen)[grid.CurrentRow.Index];
+            var header = grid.GetCellDisplayRectangle(-1, other.Index, false);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + 2, header.Y + 2, 0) });
             screen.Tool("DeleteTool");
-            Assert.Equal(new[] { "MAIN=Main Book" }, Books(screen));
+            Assert.Equal(new[] { kept }, Books(screen));
 
             Press(screen, Keys.Delete);
             Assert.Empty(Books(screen));

@@ -1,6 +1,7 @@
 // Stand-in for the third-party grid and combo: a DataGridView that hides the band columns marked Hidden, asks
 // BeforeRowInsert on Insert and BeforeRowsDeleted then AfterRowsDeleted on Delete, and shows a refused edit as an
-// error; a ComboBox list with DataSource, DisplayMember, ValueMember and a Value.
+// error, and makes the row whose header is clicked the current one; a ComboBox list with DataSource, DisplayMember,
+// ValueMember and a Value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -81,6 +82,15 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (UltraGridColumn column in band.Columns)
                     if (Columns.Contains(column.Key))
                         Columns[column.Key].Visible = !column.Hidden;
+        }
+
+        /// <summary>A click on a row's header makes that row the current one, as the grid's active row.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            var hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && CurrentCell != null && CurrentCell.RowIndex != hit.RowIndex)
+                CurrentCell = Rows[hit.RowIndex].Cells[CurrentCell.ColumnIndex];
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

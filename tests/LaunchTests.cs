@@ -57,7 +57,7 @@ public class LaunchTests
     }
 
     [Fact]
-    public void AgentParametersAreTakenOnlyIntoAnExistingParameterRow()
+    public void AgentParametersAreLoadedIntoAFreshAdapter()
     {
         using (var screen = new Screen())
         {
@@ -67,10 +67,6 @@ public class LaunchTests
 
             var adapter = new RevRecognitionEditListAdapter(screen.Trans);
             adapter.BOConnect();
-            adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1);
-            Assert.Equal(0, adapter.ReportData.RevRecogEditListParam.Count);
-
-            adapter.GetNewParameters();
             adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1);
             Assert.Equal("Nightly", adapter.ReportData.RevRecogEditListParam.Rows[0]["TaskNote"]);
         }

@@ -152,9 +152,9 @@ namespace Erp.Adapters
             try
             {
                 lcData = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // Agent parameters replace the local data only when the parameter table already
-                // holds rows; on an empty table the fetched values are discarded.
-                if (this.reportData.RevRecogEditListParam.Count > 0)
+                // Agent parameters replace the local data only when the agent returned a parameter
+                // row; otherwise the local data is left as it was.
+                if (lcData.RevRecogEditListParam.Count > 0)
                 {
                     this.reportData.Clear();
                     this.reportData.Merge(lcData, false, MissingSchemaAction.Ignore);

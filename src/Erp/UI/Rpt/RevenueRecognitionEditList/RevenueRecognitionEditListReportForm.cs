@@ -679,8 +679,9 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
                     trans.GetNewRecord("bookList");
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 
@@ -763,8 +764,9 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             {
                 trans.Delete();
             }
-            catch
+            catch (System.Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 
@@ -798,8 +800,9 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
                }
 			   trans.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, 0, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
             }
-            catch
+            catch (System.Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
         /// <summary>

@@ -241,9 +241,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
 
         protected override bool adapterGetDefaults()
         {
-            bool retVal = false;
-
-            retVal = adapter.GetDefaults();
+            bool retVal = adapter.GetDefaults();
 
             if (ReportParmsView.dataView.Count > 0)
             {
@@ -262,19 +260,12 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             // first.
             preSubmit();
 
-            //declare return value
-            bool retVal = false;
-            retVal = adapter.SaveDefaults();
-            return retVal;
+            return adapter.SaveDefaults();
         }
 
         protected override bool adapterRemoveDefaults(string paramSetID)
         {
-            //declare return value
-            bool retVal = false;
-            retVal = adapter.RemoveDefaults(paramSetID);
-
-            return retVal;
+            return adapter.RemoveDefaults(paramSetID);
         }
 
         private void preSubmit()
@@ -390,14 +381,10 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
         /// </summary>
         protected override bool adapterGetNewParameters()
         {
-            bool retVal = true;
-
             // The grid is cleared so books from the previous parameter set do not carry over.
             clearFilters();
 
-            retVal = adapter.GetNewParameters();
-
-            return retVal;
+            return adapter.GetNewParameters();
         }
         #endregion
 

@@ -828,7 +828,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             // the archive combo.
             Ice.Lib.Framework.FormFunctions.ComboFillDescrp(sArchiveList, dtArchiveList, mainPanel1.detailPanel1.cboArchive, true);
 			
-			String tokenDateListStr = trans.GetTokenList("date");			
+			trans.GetTokenList("date");			
 			// The notify at the end pushes the current parameter row back to the controls after
 			// their data sources have been replaced.
 			trans.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this,trans.ReportParmsView.Row, trans.ReportParmsView.Column));

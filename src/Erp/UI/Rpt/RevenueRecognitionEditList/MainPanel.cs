@@ -92,7 +92,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             dockAreaPane1.UnfilledSize = new System.Drawing.Size(100, 100);
             this.baseDockManager.UseDefaultContextMenus = true;
             // 
-            // detailPanel1.AutoScroll
+            // detailPanel1
             // 
             this.detailPanel1.AutoScroll = true;
             this.detailPanel1.EpiGuid = "a315b3ef-3ceb-4901-9911-72b75a9c1636";
@@ -102,7 +102,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             this.detailPanel1.TabDockManager = this.baseDockManager;
             this.detailPanel1.TabIndex = 15;
             // 
-            // filterPanel1.AutoScroll
+            // filterPanel1
             // 
             this.filterPanel1.AutoScroll = true;
             this.filterPanel1.EpiGuid = "ef05d0b8-309c-44b3-9b87-abf734c92f6b";
@@ -118,7 +118,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
             this.windowDockingArea1.Controls.Add(this.dockableWindow2);
             this.windowDockingArea1.Controls.Add(this.dockableWindow3);
             this.windowDockingArea1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.windowDockingArea1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.windowDockingArea1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.windowDockingArea1.Location = new System.Drawing.Point(0, 0);
             this.windowDockingArea1.Name = "windowDockingArea1";
             this.windowDockingArea1.Owner = this.baseDockManager;

@@ -199,7 +199,7 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
 			Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
-			Infragistics.Win.UltraWinToolbars.StateButtonTool buttonTool29 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
+			Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool1 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
 			Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool30 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool31 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool32 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
@@ -406,9 +406,9 @@ namespace Erp.UI.Rpt.RevenueRecognitionEditList
 			buttonTool28.ForceApplyResources = "SharedPropsInternal";
 			popupMenuTool4.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
 			resources.ApplyResources(popupMenuTool4.SharedPropsInternal, "popupMenuTool11.SharedPropsInternal");
-			buttonTool29.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.Standard;
+			stateButtonTool1.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.Standard;
 			popupMenuTool4.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            buttonTool29,
+            stateButtonTool1,
             buttonTool30,
             buttonTool31,
             buttonTool32,
